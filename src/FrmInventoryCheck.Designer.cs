@@ -202,6 +202,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnEmpty.Size = new System.Drawing.Size(60, 23);
             this.btnEmpty.TabIndex = 14;
             this.btnEmpty.Text = "清空";
+            this.btnEmpty.Click += new System.EventHandler(this.btnEmpty_Click);
             // 
             // btnSearch
             // 
@@ -211,6 +212,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnSearch.Size = new System.Drawing.Size(60, 23);
             this.btnSearch.TabIndex = 13;
             this.btnSearch.Text = "查询";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // ikLabel1
             // 
@@ -304,6 +306,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dgProduct.VisibleSeparatorAfterRefresh = true;
             this.dgProduct.VisibleSeparatorAfterSort = false;
             this.dgProduct.VisibleSort = true;
+            this.dgProduct.QueryClick += new System.EventHandler(this.btnSearch_Click);
+            this.dgProduct.RefreshClick += new System.EventHandler(this.btnSearch_Click);
             // 
             // dataGridTableStyle1
             // 
@@ -317,14 +321,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn7,
             this.dataGridTextBoxColumn8});
             this.dataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-            this.dataGridTableStyle1.MappingName = "";
+            this.dataGridTableStyle1.MappingName = "InventoryCheck";
             // 
             // dataGridTextBoxColumn1
             // 
             this.dataGridTextBoxColumn1.Format = "";
             this.dataGridTextBoxColumn1.FormatInfo = null;
             this.dataGridTextBoxColumn1.HeaderText = "产品编号";
-            this.dataGridTextBoxColumn1.MappingName = "";
+            this.dataGridTextBoxColumn1.MappingName = "ProductNo";
             this.dataGridTextBoxColumn1.ReadOnly = true;
             this.dataGridTextBoxColumn1.Width = 135;
             // 
@@ -333,7 +337,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn2.Format = "";
             this.dataGridTextBoxColumn2.FormatInfo = null;
             this.dataGridTextBoxColumn2.HeaderText = "产品名称";
-            this.dataGridTextBoxColumn2.MappingName = "";
+            this.dataGridTextBoxColumn2.MappingName = "ProductName";
             this.dataGridTextBoxColumn2.ReadOnly = true;
             this.dataGridTextBoxColumn2.Width = 135;
             // 
@@ -342,7 +346,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn3.Format = "";
             this.dataGridTextBoxColumn3.FormatInfo = null;
             this.dataGridTextBoxColumn3.HeaderText = "盘库单号";
-            this.dataGridTextBoxColumn3.MappingName = "";
+            this.dataGridTextBoxColumn3.MappingName = "CheckNo";
             this.dataGridTextBoxColumn3.ReadOnly = true;
             this.dataGridTextBoxColumn3.Width = 135;
             // 
@@ -351,7 +355,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn4.Format = "";
             this.dataGridTextBoxColumn4.FormatInfo = null;
             this.dataGridTextBoxColumn4.HeaderText = "盘点日期";
-            this.dataGridTextBoxColumn4.MappingName = "";
+            this.dataGridTextBoxColumn4.MappingName = "CheckDate";
             this.dataGridTextBoxColumn4.ReadOnly = true;
             this.dataGridTextBoxColumn4.Width = 75;
             // 
@@ -361,7 +365,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn5.Format = "F2";
             this.dataGridTextBoxColumn5.FormatInfo = null;
             this.dataGridTextBoxColumn5.HeaderText = "库存数量";
-            this.dataGridTextBoxColumn5.MappingName = "";
+            this.dataGridTextBoxColumn5.MappingName = "BookQty";
             this.dataGridTextBoxColumn5.ReadOnly = true;
             this.dataGridTextBoxColumn5.Width = 75;
             // 
@@ -371,7 +375,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn6.Format = "F2";
             this.dataGridTextBoxColumn6.FormatInfo = null;
             this.dataGridTextBoxColumn6.HeaderText = "实盘数量";
-            this.dataGridTextBoxColumn6.MappingName = "";
+            this.dataGridTextBoxColumn6.MappingName = "CountQty";
             this.dataGridTextBoxColumn6.ReadOnly = true;
             this.dataGridTextBoxColumn6.Width = 75;
             // 
@@ -380,7 +384,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn8.Format = "";
             this.dataGridTextBoxColumn8.FormatInfo = null;
             this.dataGridTextBoxColumn8.HeaderText = "备注";
-            this.dataGridTextBoxColumn8.MappingName = "";
+            this.dataGridTextBoxColumn8.MappingName = "Remark";
             this.dataGridTextBoxColumn8.ReadOnly = true;
             this.dataGridTextBoxColumn8.Width = 75;
             // 
@@ -390,7 +394,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn7.Format = "F2";
             this.dataGridTextBoxColumn7.FormatInfo = null;
             this.dataGridTextBoxColumn7.HeaderText = "盘亏/盘盈";
-            this.dataGridTextBoxColumn7.MappingName = "";
+            this.dataGridTextBoxColumn7.MappingName = "Difference";
             this.dataGridTextBoxColumn7.ReadOnly = true;
             this.dataGridTextBoxColumn7.Width = 75;
             // 
@@ -406,6 +410,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.Name = "FrmInventoryCheck";
             this.Text = "盘点查询";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.FrmInventoryCheck_Load);
             this.pnlLeft.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -414,6 +419,24 @@ namespace EvtaDor.BizPeri.Client.WinUI
         #endregion
 
  
+        private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
+        private Infoking.Common.Windows.Control.IKPanel pnlLeft;
+        private Infoking.Common.Windows.Control.IKDateTimePicker dtStart;
+        private Infoking.Common.Windows.Control.IKDateTimePicker dtEnd;
+        private Infoking.BizPeri.Windows.Control.IKTextButton tbProduct2;
+        private Infoking.BizPeri.Windows.Control.IKTextButton tbProduct1;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel4;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel5;
+        private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbTypeTo;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel3;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+        private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbTypeFrom;
+        private Infoking.Common.Windows.Control.IKButton btnEmpty;
+        private Infoking.Common.Windows.Control.IKButton btnSearch;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+        private Infoking.Common.Windows.Control.IKLabel lbShortName;
+        private Infoking.BizPeri.Windows.Control.IKCheckedListBoxEx CLB_Location;
+        private Infoking.BizPeri.Windows.Control.IKExtendGrid dgProduct;
         private System.Windows.Forms.DataGridTableStyle dataGridTableStyle1;
         private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn1;
         private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn2;

@@ -1,0 +1,11 @@
+namespace EvtaDor.BizPeri.Client.WinUI
+{
+    internal static class Program
+    {
+        [System.STAThread]
+        private static void Main()
+        {
+            System.Windows.Forms.Application.Run(new FrmInventoryCheck());
+        }
+    }
+}
