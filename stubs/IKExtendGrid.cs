@@ -164,10 +164,10 @@ namespace Infoking.BizPeri.Windows.Control
                     manager.Position = 0;
                     break;
                 case "Previous":
-                    manager.Position = Math.Max(0, manager.Position - 1);
+                    manager.Position--;
                     break;
                 case "Next":
-                    manager.Position = Math.Min(manager.Count - 1, manager.Position + 1);
+                    manager.Position++;
                     break;
                 case "Last":
                     manager.Position = manager.Count - 1;
@@ -176,9 +176,13 @@ namespace Infoking.BizPeri.Windows.Control
                     DataGridCell cell = this.grid.CurrentCell;
                     string column = this.grid.TableStyles[view.Table.TableName].GridColumnStyles[cell.ColumnNumber].MappingName;
                     view.Sort = column + (view.Sort == column + " ASC" ? " DESC" : " ASC");
-                    // Bound anew, the grid drops the cell it was showing for edit and shows the new order.
+                    // Bound anew, the grid drops the cell it was showing for edit and shows the new order;
+                    // the current cell is then put back, where there is a row to hold it.
                     this.grid.SetDataBinding(this.grid.DataSource, this.grid.DataMember);
-                    this.grid.CurrentCell = cell;
+                    if (view.Count > 0)
+                    {
+                        this.grid.CurrentCell = cell;
+                    }
                     break;
                 case "Preview":
                     int next = 0;

@@ -146,6 +146,12 @@ public class FrmInventoryCheckTests : IDisposable
         Assert.Equal("P005 签字笔 -5", this.Shown().First());
         this.Press("Sort");
         Assert.Equal("P006 笔记本 10", this.Shown().First());
+
+        // With no rows there is nothing to sort, and nothing goes wrong.
+        this.Control<TextBox>("tbProduct1").Text = "Z";
+        this.Search();
+        this.Press("Sort");
+        Assert.Empty(this.Shown());
     }
 
     [Fact]
