@@ -13,7 +13,7 @@ namespace Infoking.BizPeri.Windows.Control
 
         public bool AllDisplayNoOnly { get; set; }
 
-        // A bound list puts its item back after the first change of index; the second one holds.
+        // Bound to a list, the box takes back a first -1 (the list keeps its row); set again, it holds.
         public override int SelectedIndex
         {
             get { return base.SelectedIndex; }
