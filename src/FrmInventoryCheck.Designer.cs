@@ -44,7 +44,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnEmpty = new Infoking.Common.Windows.Control.IKButton();
             this.btnSearch = new Infoking.Common.Windows.Control.IKButton();
             this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbCheckDate = new Infoking.Common.Windows.Control.IKLabel();
             this.CLB_Location = new Infoking.BizPeri.Windows.Control.IKCheckedListBoxEx();
             this.dgProduct = new Infoking.BizPeri.Windows.Control.IKExtendGrid();
             this.dataGridTableStyle1 = new System.Windows.Forms.DataGridTableStyle();
@@ -91,7 +91,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.pnlLeft.Controls.Add(this.btnEmpty);
             this.pnlLeft.Controls.Add(this.btnSearch);
             this.pnlLeft.Controls.Add(this.ikLabel1);
-            this.pnlLeft.Controls.Add(this.lbShortName);
+            this.pnlLeft.Controls.Add(this.lbCheckDate);
             this.pnlLeft.Controls.Add(this.CLB_Location);
             this.pnlLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.pnlLeft.Font = new System.Drawing.Font("SimSun", 11.25F);
@@ -224,15 +224,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel1.Text = "到：";
             this.ikLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbShortName
+            // lbCheckDate
             // 
-            this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbShortName.Location = new System.Drawing.Point(8, 328);
-            this.lbShortName.Name = "lbShortName";
-            this.lbShortName.Size = new System.Drawing.Size(76, 16);
-            this.lbShortName.TabIndex = 9;
-            this.lbShortName.Text = "盘点日期：";
-            this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbCheckDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbCheckDate.Location = new System.Drawing.Point(8, 328);
+            this.lbCheckDate.Name = "lbCheckDate";
+            this.lbCheckDate.Size = new System.Drawing.Size(76, 16);
+            this.lbCheckDate.TabIndex = 9;
+            this.lbCheckDate.Text = "盘点日期：";
+            this.lbCheckDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // CLB_Location
             // 
@@ -434,7 +434,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.Common.Windows.Control.IKButton btnEmpty;
         private Infoking.Common.Windows.Control.IKButton btnSearch;
         private Infoking.Common.Windows.Control.IKLabel ikLabel1;
-        private Infoking.Common.Windows.Control.IKLabel lbShortName;
+        private Infoking.Common.Windows.Control.IKLabel lbCheckDate;
         private Infoking.BizPeri.Windows.Control.IKCheckedListBoxEx CLB_Location;
         private Infoking.BizPeri.Windows.Control.IKExtendGrid dgProduct;
         private System.Windows.Forms.DataGridTableStyle dataGridTableStyle1;
